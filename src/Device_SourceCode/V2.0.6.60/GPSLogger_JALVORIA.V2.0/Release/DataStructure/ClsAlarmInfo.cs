@@ -1,7 +1,7 @@
 using GPSLog.SQL;
 using GPSLog.Common;
 
-namespace DataStructure
+namespace GPSLog.DataStructure
 {
     public class ClsAlarmInfo
     {

@@ -1,0 +1,6 @@
+namespace GPSLog.Common
+{
+    public enum EnumAlarm
+    {
+    }
+}

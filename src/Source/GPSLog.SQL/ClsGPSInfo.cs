@@ -1,0 +1,6 @@
+namespace GPSLog.SQL
+{
+    public class ClsGPSInfo
+    {
+    }
+}
