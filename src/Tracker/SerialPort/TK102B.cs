@@ -34,9 +34,9 @@ namespace GPSLog.SerialPort
         OFFSET_TRACKERNAME = 2825,
 
         OFFSET_OBD = 4096,
-        OFFSET_OBD_GPRS_AUTH = /*OFFSET_OBD:*/4096 + /*tracker_obd_t.auth_gprs_send:*/32 + /*tracker_gprs_t.auth_gsm_incomingcall_prefix:*/0,
+        OFFSET_OBD_GPRS_AUTH = OFFSET_OBD + 32,     //tracker_obd_t.auth_gprs_send
         OFFSET_OBD_SMS_AUTH = 4144,
-        OFFSET_OBD_BUZZER_AUTH = /*OFFSET_OBD:*/4096 + /*tracker_obd_t.auth_buzzer_prefix:*/176- 0,
+        OFFSET_OBD_BUZZER_AUTH = OFFSET_OBD + 176,  //tracker_obd_t.auth_buzzer_prefix
 
         OFFSET_OBD_STRING = 4608,
         OFFSET_OBD_CN_STRING = 5088,
